@@ -4,12 +4,12 @@ namespace Chapter05_01
 {
     class Program
     {
-        static void Main(string[] args1)
+        static void Main(string[] args)
         {
-            int[] arr1 = method(2, 4, 5, 6, 8);
-            foreach ( var VARIABLE in arr1)
+            int[] extremes = method(2, 4, 5, 6, 8);
+            foreach ( var value in extremes)
             {
-                Console.Write(VARIABLE+ " ");
+                Console.Write(value+ " ");
             }
 
             Console.ReadLine();
