@@ -6,7 +6,7 @@ namespace Chapter05_01
     {
         static void Main(string[] args)
         {
-            int[] extremes = method(2, 4, 5, 6, 8);
+            int[] extremes = LargestAndSmallest(2, 4, 5, 6, 8);
             foreach ( var value in extremes)
             {
                 Console.Write(value+ " ");
@@ -19,7 +19,7 @@ namespace Chapter05_01
         /// Returns {largest, smallest}, so 2,4,5,6,8 gives {8, 2}. With no arguments both loops are
         /// skipped and reading args[h] throws IndexOutOfRangeException.
         /// </summary>
-        static int[] method(params int[] args)
+        static int[] LargestAndSmallest(params int[] args)
         {
             int j = 0;
             for (int i = 0; i < args.Length; i++)

@@ -20,9 +20,9 @@ namespace Chapter05_01.Tests
         }
 
         [Fact]
-        public void MethodFindsExtremesAtAnyIndex()
+        public void LargestAndSmallestFindsExtremesAtAnyIndex()
         {
-            var method = Main.DeclaringType.GetMethod("method", BindingFlags.NonPublic | BindingFlags.Static);
+            var method = Main.DeclaringType.GetMethod("LargestAndSmallest", BindingFlags.NonPublic | BindingFlags.Static);
             Assert.Equal(new[] { 9, -3 }, method.Invoke(null, new object[] { new[] { 5, -3, 9, 0 } }));
         }
     }
