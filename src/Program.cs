@@ -17,34 +17,34 @@ namespace Chapter05_01
 
         /// <summary>
         /// Returns {largest, smallest}, so 2,4,5,6,8 gives {8, 2}. With no arguments both loops are
-        /// skipped and reading args[h] throws IndexOutOfRangeException.
+        /// skipped and reading args[maxIndex] throws IndexOutOfRangeException.
         /// </summary>
         static int[] LargestAndSmallest(params int[] args)
         {
-            int j = 0;
+            int minIndex = 0;
             for (int i = 0; i < args.Length; i++)
             {
                 // Strict comparison keeps the earliest index when values tie.
-                if (args[j] > args[i])
+                if (args[minIndex] > args[i])
                 {
-                    j = i;
+                    minIndex = i;
                 }
             }
 
-            int h = 0;
+            int maxIndex = 0;
             for (int i = 0; i < args.Length; i++)
             {
-                if (args[h] < args[i])
+                if (args[maxIndex] < args[i])
                 {
-                    h = i;
+                    maxIndex = i;
                 }
             }
 
-            int[] arr = new int[2];
-            arr[0] = (args[h]);
-            arr[1] = (args[j]);
+            int[] extremes = new int[2];
+            extremes[0] = (args[maxIndex]);
+            extremes[1] = (args[minIndex]);
 
-            return arr;
+            return extremes;
         }
     }
 }
