@@ -41,8 +41,8 @@ namespace Chapter05_01
             }
 
             int[] extremes = new int[2];
-            extremes[0] = (args[maxIndex]);
-            extremes[1] = (args[minIndex]);
+            extremes[0] = args[maxIndex];
+            extremes[1] = args[minIndex];
 
             return extremes;
         }
